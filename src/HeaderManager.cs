@@ -1,5 +1,4 @@
 using System.Windows;
-using Telerik.Windows.Data;
 using Telerik.Windows.Controls;
 using System.Windows.Controls;
 
